@@ -181,9 +181,9 @@ namespace Yatzy
             if (bonus == 6) {
                 countBonus();
                 tbxSum.Text = Convert.ToString(summa[0]);
-                // The bonus needs more than 50, so exactly 50 gives 0. Three of each face gives
+                // The bonus needs 63 or more, so 62 gives 0. Three of each face gives
                 // 3+6+9+12+15+18 = 63, which earns the 50 points.
-                if (summa[0] > 50) {
+                if (summa[0] >= 63) {
                     // Index 7 holds the bonus. countTotalSum adds indexes 1 to 16, so the bonus
                     // flows into the final total, while the upper sum in summa[0] is not added a
                     // second time.
@@ -306,6 +306,90 @@ namespace Yatzy
                 totalsumofvalue = totalsumofvalue + totalscore[i];
             }
             summa[1] = totalsumofvalue;
+        }
+
+        // Counts the dice showing value and saves value times that count to its index. 15 is
+        // Chance: the sum of all five dice, saved to index 15.
+        private void countSumOfValue(int value) {
+            int sumofvalue = 0;
+            for (int i=0;i<dicelist.Count;i++) {
+                int number = dicelist[i].getNumber();
+                if (number == value || value == 15) {
+                    sumofvalue = sumofvalue + number;
+                }
+            }
+            totalscore[value] = sumofvalue;
+        }
+
+        // Twice the highest face that shows at least twice, else 0, saved to index 8.
+        private void countOnePair() {
+            totalscore[8] = 0;
+            for (int value=1;value<7;value++) {
+                if (dicelist.Count(d => d.getNumber() == value) >= 2) {
+                    totalscore[8] = value*2;
+                }
+            }
+        }
+
+        // Two different faces that each show at least twice, else 0, saved to index 9. Four of
+        // one face is only one pair.
+        private void countTwoPair() {
+            int pairs = 0;
+            int sumofpairs = 0;
+            for (int value=1;value<7;value++) {
+                if (dicelist.Count(d => d.getNumber() == value) >= 2) {
+                    pairs = pairs + 1;
+                    sumofpairs = sumofpairs + value*2;
+                }
+            }
+            totalscore[9] = (pairs == 2) ? sumofpairs : 0;
+        }
+
+        // same is the count of equal dice wanted: 3 saves three of that face to index 10, 4
+        // saves four of it to index 11 and 5 saves 50 for a Yatzy to index 16. Else 0.
+        private void count3or4orYatzy(int same) {
+            int score = 0;
+            for (int value=1;value<7;value++) {
+                if (dicelist.Count(d => d.getNumber() == value) >= same) {
+                    score = (same == 5) ? 50 : value*same;
+                }
+            }
+            if (same == 3) {
+                totalscore[10] = score;
+            } else if (same == 4) {
+                totalscore[11] = score;
+            } else {
+                totalscore[16] = score;
+            }
+        }
+
+        // kind 0 is the low straight 1-2-3-4-5, 15 points to index 12. kind 1 is the high
+        // straight 2-3-4-5-6, 20 points to index 13. Else 0.
+        private void countStraight(int kind) {
+            int score = 15 + kind*5;
+            for (int value=1+kind;value<6+kind;value++) {
+                if (dicelist.Count(d => d.getNumber() == value) != 1) {
+                    score = 0;
+                }
+            }
+            totalscore[12+kind] = score;
+        }
+
+        // Three of one face and two of another gives the sum of all five dice, else 0, saved to
+        // index 14. Five of one face is not a full house.
+        private void countFullHouse() {
+            bool three = false;
+            bool two = false;
+            for (int value=1;value<7;value++) {
+                int same = dicelist.Count(d => d.getNumber() == value);
+                if (same == 3) {
+                    three = true;
+                }
+                if (same == 2) {
+                    two = true;
+                }
+            }
+            totalscore[14] = (three && two) ? dicelist.Sum(d => d.getNumber()) : 0;
         }
 
         private void TheGame_Load(object sender, EventArgs e) {
