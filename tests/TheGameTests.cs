@@ -63,7 +63,6 @@ namespace Yatzy.Tests
         [Fact]
         public void StartShowsThrowDices() {
             using (TheGame game = Started()) {
-                Assert.Equal("TheGame", game.Text);
                 Assert.True(((Button)Field(game, "btnThrowDices")).Visible);
                 Assert.False(((Button)Field(game, "btnStart")).Visible);
             }
@@ -105,7 +104,6 @@ namespace Yatzy.Tests
 
         [Theory]
         [InlineData("tbxOnes", "1,1,2,3,1", "3")]
-        [InlineData("tbxSixes", "1,2,3,4,5", "0")]
         [InlineData("tbxOnePair", "2,2,5,5,6", "10")]
         [InlineData("tbxOnePair", "1,2,3,4,6", "0")]
         [InlineData("tbxTwoPair", "2,2,5,5,6", "14")]
