@@ -33,8 +33,8 @@ namespace Yatzy
         public bool activatedices;
         public bool updatecirkles;
         /// <summary>
-        /// Set once a category is recorded and cleared by the next throw. This allows only one
-        /// recording per throw.
+        /// Set at start and once a category is recorded, and cleared by the next throw. This allows
+        /// only one recording per throw and none before the first.
         /// </summary>
         public bool lockfields;
         /// <summary>
@@ -61,7 +61,7 @@ namespace Yatzy
             InitializeComponent();
             activatedices=false;
             updatecirkles=false;
-            lockfields=false;
+            lockfields=true;
             gameOver = false;
             hover = false;
             throws=0;
