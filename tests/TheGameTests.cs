@@ -151,14 +151,13 @@ namespace Yatzy.Tests
             }
         }
 
-        [Theory]
-        [InlineData(2, "62", "0")]
-        [InlineData(3, "63", "50")]
-        public void UpperSumGivesTheBonusAt63(int ones, string sum, string bonus) {
+        // 63 and its bonus are in the whole game below.
+        [Fact]
+        public void UpperSumOf62GivesNoBonus() {
             using (TheGame game = Started()) {
-                RecordUpper(game, ones);
-                Assert.Equal(sum, Box(game, "tbxSum").Text);
-                Assert.Equal(bonus, Box(game, "tbxBonus").Text);
+                RecordUpper(game, 2);
+                Assert.Equal("62", Box(game, "tbxSum").Text);
+                Assert.Equal("0", Box(game, "tbxBonus").Text);
             }
         }
 
