@@ -95,8 +95,7 @@ namespace Yatzy
         protected override void OnPaint(PaintEventArgs e) {
             // Painting happens in three passes. The dots are drawn last so the dice bodies,
             // redrawn in the second pass, do not cover them.
-            bool isTrue = true;
-            if (activatedices == isTrue) {
+            if (activatedices) {
                 Graphics diceGraph = e.Graphics;
                 for (int i = 0; i<dicelist.Count;i++) {
                     dicelist[i].Rita(diceGraph);
@@ -107,26 +106,20 @@ namespace Yatzy
             }
 
             // Draws the two differetnt colors if a dice is locked and if its not.
-            if (activatedices == isTrue) {
-                Graphics lockedDice;
-                Graphics normalDice;
+            if (activatedices) {
                 for (int i = 0;i<dicelist.Count;i++) {
-                    if (dicelist[i].locked == isTrue) {
-                        lockedDice = e.Graphics;
-                        dicelist[i].Ritablue(lockedDice);
+                    if (dicelist[i].locked) {
+                        dicelist[i].Ritablue(e.Graphics);
                     } else {
-                        normalDice = e.Graphics;
-                        dicelist[i].Rita(normalDice);
+                        dicelist[i].Rita(e.Graphics);
                     }
                 }
             }
 
             // Draws the cirkles.
-            if (activatedices == isTrue) {
-                Graphics transparentPaint;
+            if (activatedices) {
                 for (int i=0;i<cirklelist.Count;i++) {
-                    transparentPaint = e.Graphics;
-                    cirklelist[i].Rita(transparentPaint);
+                    cirklelist[i].Rita(e.Graphics);
                 }
             }
         }
@@ -135,8 +128,7 @@ namespace Yatzy
         private void TheGame_MouseClick(object sender, MouseEventArgs e) {
             // This only receives clicks on the form surface itself. Clicks on the buttons or score
             // boxes never reach it, and the dice area is clear of those controls.
-            bool isTrue = true;
-            if (activatedices == isTrue) {
+            if (activatedices) {
                 for (int i=0;i<dicelist.Count;i++)
                     if (dicelist[i].IsHit(e.X, e.Y)) {
                         if (dicelist[i].locked) {
@@ -204,10 +196,9 @@ namespace Yatzy
         }
         // Start the game over clears all variables and sets them to 0.
         private void restartGame() {
-            bool isTrue = true;
             // This only acts after a finished game. On the first Start gameOver is false, so
             // nothing is cleared, and the fields are still at their initial empty values.
-            if (gameOver == isTrue) {
+            if (gameOver) {
                 // Starts at 1 because index 0 is never used for a score.
                 for (int i=1; i<17; i++) {
                     totalscore[i] = 0;
