@@ -266,9 +266,8 @@ namespace Yatzy
             // not counted.
             if (totalsum == 15) {
                 countTotalSum();
-                // The string is built before conversion, so the text is the total followed by the
-                // fixed suffix, such as "212 / 374 ".
-                tbxTotal.Text = Convert.ToString(summa[1] + " / 374 ");
+                // The text is the total followed by the fixed suffix, such as "212 / 374 ".
+                tbxTotal.Text = summa[1] + " / 374 ";
                 // This lets the next Start click pass the gameOver check in restartGame and wipe
                 // the board.
                 gameOver = true;
@@ -403,9 +402,7 @@ namespace Yatzy
                 int number = dicelist[i].getNumber();
                 // Faces 1 to 6 map to cases 0 to 5. Any other value matches no case and adds no
                 // dots.
-                int index = number;
-                index = index -1;
-                switch (index) {
+                switch (number - 1) {
                     case 0: if (number == 1) {
                         // Dot offsets are measured from the die's slot i*75. With the die at
                         // x=i*75+10 and 70 wide, +35 and y=100 put a 15 px dot near the middle.
