@@ -44,13 +44,13 @@ namespace Yatzy
         public bool hover;
         public bool gameOver;
         /// <summary>
-        /// Counts filled upper categories (0 to 6), not points.
+        /// Counts filled upper categories (0 to 6). At 6 the upper sum and bonus are counted.
         /// </summary>
-        public int bonus;
+        public int filledupperfields;
         /// <summary>
         /// Counts filled categories. At 15 the game ends.
         /// </summary>
-        public int totalsum;
+        public int filledfields;
         /// <summary>
         /// Throws in the current turn. The throw button is disabled at 3 and re-enabled when a
         /// category is recorded.
@@ -65,8 +65,8 @@ namespace Yatzy
             gameOver = false;
             hover = false;
             throws=0;
-            bonus=0;
-            totalsum=0;
+            filledupperfields=0;
+            filledfields=0;
             totalscore = new int[17];
             summa = new int[2];
             dicelist = new List<Dice>(); //creating list of class Dice.
@@ -153,25 +153,25 @@ namespace Yatzy
                 dicelist[i].locked = false;
             }
             throws = 0;
-            totalsum = totalsum + 1;
+            filledfields = filledfields + 1;
             checkTotalSum();
         }
 
-        // Same as the reset dices but adds 1 to bonus variable. If bonus is equal to 6
-        // Countbonus function is called counting the variable summa index 0.
+        // Same as the reset dices but adds 1 to filledupperfields. If it is equal to 6
+        // countUpperSum is called counting the variable summa index 0.
         private void resetDicesOneToSix() {
             // Same turn reset as resetDices, plus counting the upper category for the bonus.
             for (int i=0;i<dicelist.Count;i++) {
                 dicelist[i].locked = false;
             }
             throws = 0;
-            bonus = bonus + 1;
-            totalsum = totalsum + 1;
+            filledupperfields = filledupperfields + 1;
+            filledfields = filledfields + 1;
 
-            // bonus counts recorded upper categories, not points. Only when all six of Ones to
-            // Sixes are filled are the sum and bonus computed and shown.
-            if (bonus == 6) {
-                countBonus();
+            // Only when all six of Ones to Sixes are filled are the sum and bonus computed and
+            // shown.
+            if (filledupperfields == 6) {
+                countUpperSum();
                 tbxSum.Text = Convert.ToString(summa[0]);
                 // The bonus needs 63 or more, so 62 gives 0. Three of each face gives
                 // 3+6+9+12+15+18 = 63, which earns the 50 points.
@@ -205,8 +205,8 @@ namespace Yatzy
                 }
                 summa[0] = 0;
                 summa[1] = 0;
-                bonus = 0;
-                totalsum = 0;
+                filledupperfields = 0;
+                filledfields = 0;
                 throws = 0;
                 gameOver = false;
                 // Puts the buttons back in their pre-start state. btnStart_Click then swaps them
@@ -259,12 +259,12 @@ namespace Yatzy
         }
 
 
-        // Checks totalsum variable if 15 all textboxes has been used and the game is done.
+        // Checks filledfields if 15 all textboxes has been used and the game is done.
         private void checkTotalSum() {
-            // totalsum counts recorded categories: six upper ones plus nine lower ones (indexes 8
-            // to 16) make 15, which ends the game. Sum and Bonus are never clicked, so they are
-            // not counted.
-            if (totalsum == 15) {
+            // filledfields counts recorded categories: six upper ones plus nine lower ones
+            // (indexes 8 to 16) make 15, which ends the game. Sum and Bonus are never clicked, so
+            // they are not counted.
+            if (filledfields == 15) {
                 countTotalSum();
                 // The text is the total followed by the fixed suffix, such as "212 / 374 ".
                 tbxTotal.Text = summa[1] + " / 374 ";
@@ -279,7 +279,7 @@ namespace Yatzy
         }
 
         // Count the sum and saves it to index 0.
-        private void countBonus() {
+        private void countUpperSum() {
             // Adds Ones to Sixes only. The result goes to summa[0] for display and the bonus test.
             int totalsumofvalue=0;
             for (int i=1;i<7;i++) {
@@ -814,7 +814,7 @@ namespace Yatzy
             }
         }
         /// <summary>
-        /// Lower categories call resetDices, so they never advance the bonus counter.
+        /// Lower categories call resetDices, so they never advance filledupperfields.
         /// </summary>
         private void tbxOnePair_MouseClick(object sender, MouseEventArgs e) {
             if (lockfields == false) {
