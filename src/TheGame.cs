@@ -407,10 +407,10 @@ namespace Yatzy
                         // Dot offsets are measured from the die's slot i*75. With the die at
                         // x=i*75+10 and 70 wide, +35 and y=100 put a 15 px dot near the middle.
                         // For i=2, that is x=185.
-                        int positionOne = i*75+35;
-                        int positionTwo = 100;
-                        int cirkle = 15;
-                        Cirkle cirkleOne = new Cirkle(positionOne,positionTwo,cirkle);
+                        int left = i*75+35;
+                        int top = 100;
+                        int size = 15;
+                        Cirkle cirkleOne = new Cirkle(left,top,size);
                         cirklearray1[i] = cirkleOne;
                         cirklelist.Add(cirkleOne);
                     }
@@ -419,19 +419,19 @@ namespace Yatzy
                     int x = 1;
                     if (x == 1) {
                         // Two dots on opposite diagonal corners: (+30,85) and (+42,115).
-                        int A = i*75+30;
-                        int B = 85; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+30;
+                        int top = 85; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray1[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
                     x = 2;
                     if (x==2) {
-                        int A = i*75+42; 
-                        int B = 115; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+42; 
+                        int top = 115; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray2[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
@@ -441,28 +441,28 @@ namespace Yatzy
                     int x = 1;
                     if (x == 1) {
                          // Three dots: two corners plus the centre (+35,100) used by the one face.
-                         int A = i*75+25; 
-                         int B = 85; 
-                         int C = 15; 
-                         Cirkle cirkle1 = new Cirkle(A,B,C); 
+                         int left = i*75+25; 
+                         int top = 85; 
+                         int size = 15; 
+                         Cirkle cirkle1 = new Cirkle(left,top,size); 
                          cirklearray1[i] = cirkle1; 
                          cirklelist.Add(cirkle1);
                     }
                     x = 2;
                     if (x==2) {
-                        int A = i*75+47; 
-                        int B = 115; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+47; 
+                        int top = 115; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray2[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
                     x = 3;
                     if (x==3) {
-                        int A = i*75+35; 
-                        int B = 100; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+35; 
+                        int top = 100; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray3[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
@@ -473,36 +473,36 @@ namespace Yatzy
                     if (x == 1) {
                          // Four corners: x +25 or +50 and y 85 or 115. The five and six faces
                          // reuse these same corner positions.
-                         int A = i*75+25; 
-                         int B = 85; 
-                         int C = 15; 
-                         Cirkle cirkle1 = new Cirkle(A,B,C); 
+                         int left = i*75+25; 
+                         int top = 85; 
+                         int size = 15; 
+                         Cirkle cirkle1 = new Cirkle(left,top,size); 
                          cirklearray1[i] = cirkle1; 
                          cirklelist.Add(cirkle1);
                     }
                     x = 2; if (x==2) {
-                        int A = i*75+50; 
-                        int B = 85; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+50; 
+                        int top = 85; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray2[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
                     x = 3;
                     if (x==3) {
-                        int A = i*75+25; 
-                        int B = 115; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+25; 
+                        int top = 115; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray3[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
                     x = 4;
                     if (x==4) {
-                        int A = i*75+50; 
-                        int B = 115; 
-                        int C = 15; 
-                        Cirkle cirkle1 = new Cirkle(A,B,C); 
+                        int left = i*75+50; 
+                        int top = 115; 
+                        int size = 15; 
+                        Cirkle cirkle1 = new Cirkle(left,top,size); 
                         cirklearray4[i] = cirkle1; 
                         cirklelist.Add(cirkle1);
                     }
@@ -511,47 +511,47 @@ namespace Yatzy
                 case 4: if (number == 5) {
                         int x = 1;
                     if (x == 1) {
-                        int A = i*75+25;
-                        int B = 85;
-                        int C = 15;
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+25;
+                        int top = 85;
+                        int size = 15;
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray1[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
                     x = 2; 
                     if (x==2) {
-                        int A = i*75+50;
-                        int B = 85;
-                        int C = 15;
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+50;
+                        int top = 85;
+                        int size = 15;
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray2[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
                     x = 3;
                     if (x==3) {
-                        int A = i*75+25;
-                        int B = 115;
-                        int C = 15;
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+25;
+                        int top = 115;
+                        int size = 15;
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray3[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
                     x = 4;
                     if (x==4) {
-                        int A = i*75+50;
-                        int B = 115;
-                        int C = 15;
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+50;
+                        int top = 115;
+                        int size = 15;
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray4[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
                     x = 5;
                     if (x==5) {
                         // The fifth dot is the centre, as on the three face.
-                        int A = i*75+35;
-                        int B = 100;
-                        int C = 15;
-                        Cirkle cirkle1 = new Cirkle(A,B,C);
+                        int left = i*75+35;
+                        int top = 100;
+                        int size = 15;
+                        Cirkle cirkle1 = new Cirkle(left,top,size);
                         cirklearray5[i] = cirkle1;
                         cirklelist.Add(cirkle1);
                     }
@@ -560,56 +560,56 @@ namespace Yatzy
                 case 5: if (number == 6) {
                         int x = 1;
                         if (x == 1) {
-                            int A = i*75+25;
-                            int B = 85;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+25;
+                            int top = 85;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray1[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
                         x = 2; 
                         if (x==2) {
-                            int A = i*75+50;
-                            int B = 85;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+50;
+                            int top = 85;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray2[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
                         x = 3;
                         if (x==3) {
                             // The six face adds two middle-row dots at y=100 between the corners.
-                            int A = i*75+25;
-                            int B = 100;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+25;
+                            int top = 100;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray3[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
                         x = 4;
                         if (x==4) {
-                            int A = i*75+50;
-                            int B = 100;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+50;
+                            int top = 100;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray4[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
                         x = 5;
                         if (x==5) {
-                            int A = i*75+25;
-                            int B = 115;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+25;
+                            int top = 115;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray5[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
                         x = 6;
                         if (x==6) {
-                            int A = i*75+50;
-                            int B = 115;
-                            int C = 15;
-                            Cirkle cirkle1 = new Cirkle(A,B,C);
+                            int left = i*75+50;
+                            int top = 115;
+                            int size = 15;
+                            Cirkle cirkle1 = new Cirkle(left,top,size);
                             cirklearray6[i] = cirkle1;
                             cirklelist.Add(cirkle1);
                     }
